@@ -57,7 +57,7 @@ namespace WindowsFormsApplication2
                 Brush cell = Brushes.Green;
                 // Each cell is inset by one pixel, leaving a one-pixel black gap between
                 // neighbours.
-                for (int i = 0; i <= pat.Size; i++)
+                for (int i = 0; i < pat.TempData.Count; i++)
                 {
                     //egymás utáni téglalapok kirakása a megfelelő pozícióba.
                     e.Graphics.FillRectangle(cell, X + (pat.TempData[i].x * CellSize) + 1, Y + (pat.TempData[i].y * CellSize) + 1, CellSize - 1, CellSize - 1);

@@ -48,9 +48,6 @@ namespace WindowsFormsApplication2
             CellT = CellTypes.Conway;
             //Graphics eventek hozzárendelése.
             Paint += new PaintEventHandler(vaszon_Paint);
-            MouseClick += new MouseEventHandler(GameOfLife_MouseClick);
-            MouseMove += new MouseEventHandler(GameOfLife_MouseClick);
-            MouseUp += new MouseEventHandler(GameOfLife_MouseUp);
         }
         //Lépés esemény.
         private void Step()

@@ -150,6 +150,8 @@ namespace WindowsFormsApplication2
             int line=0;
             int index;
             TempData.Clear();
+            // A box ending in a newline has an empty last line, which holds no pair.
+            int end = t.Lines[t.Lines.Length - 1] == "" ? t.Lines.Length - 1 : t.Lines.Length;
             string pom;
             pom = t.Lines[0];
             while (pom.StartsWith("#"))
@@ -169,7 +171,7 @@ namespace WindowsFormsApplication2
                     TempData.Add(new Pair(pom1, pom2));
                 }
             }
-            while (line < t.Lines.Length);
+            while (line < end);
         }
 
         //properties

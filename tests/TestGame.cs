@@ -33,7 +33,12 @@ namespace WindowsFormsApplication2.Tests
 
         internal T Control<T>(string name) where T : Control
         {
-            return (T)Tools.Controls.Find(name, true)[0];
+            return Find<T>(Tools, name);
+        }
+
+        internal static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
         }
 
         /// <summary>A click on the board, or with drag set a move with the button held.</summary>
