@@ -234,8 +234,8 @@ namespace WindowsFormsApplication2
             }
         }
         /// <summary>
-        /// The test i != x &amp;&amp; j != y leaves out the whole row and column of the centre, so
-        /// only the four diagonal neighbours are converted. Edges do not wrap here.
+        /// Converts the matching cells among all eight neighbours, leaving out only the cell
+        /// itself. Edges do not wrap here.
         /// </summary>
         private void Step_RPS_R(int x, int y)
         {
@@ -243,7 +243,7 @@ namespace WindowsFormsApplication2
             {
                 for (int j = y - 1; j <= y + 1; j++)
                 {
-                    if (i >= 0 && j >= 0 && i < Size && j < Size && i != x && j != y && Data[i, j].Type == CellTypes.Scissors && Data[i, j].GetState() == 1)
+                    if (i >= 0 && j >= 0 && i < Size && j < Size && (i != x || j != y) && Data[i, j].Type == CellTypes.Scissors && Data[i, j].GetState() == 1)
                     {
                         // Conversion puts the cell in state 2, so it does not spread again until
                         // Step_RPS_final resets it to 1.
@@ -258,7 +258,7 @@ namespace WindowsFormsApplication2
             {
                 for (int j = y - 1; j <= y + 1; j++)
                 {
-                    if (i >= 0 && j >= 0 && i < Size && j < Size && i != x && j != y && Data[i, j].Type == CellTypes.Rock && Data[i, j].GetState() == 1)
+                    if (i >= 0 && j >= 0 && i < Size && j < Size && (i != x || j != y) && Data[i, j].Type == CellTypes.Rock && Data[i, j].GetState() == 1)
                     {
                         Data[i, j].SetState(CellTypes.Paper, 2);
                     }
@@ -271,7 +271,7 @@ namespace WindowsFormsApplication2
             {
                 for (int j = y - 1; j <= y + 1; j++)
                 {
-                    if (i >= 0 && j >= 0 && i < Size && j < Size && i != x && j != y && Data[i, j].Type == CellTypes.Paper && Data[i, j].GetState() == 1)
+                    if (i >= 0 && j >= 0 && i < Size && j < Size && (i != x || j != y) && Data[i, j].Type == CellTypes.Paper && Data[i, j].GetState() == 1)
                     {
                         Data[i, j].SetState(CellTypes.Scissors, 2);
                     }
