@@ -48,6 +48,7 @@ namespace WindowsFormsApplication2
             CellT = CellTypes.Conway;
             //Graphics eventek hozzárendelése.
             Paint += new PaintEventHandler(vaszon_Paint);
+            FormClosed += new FormClosedEventHandler(GameOfLife_FormClosed);
         }
         //Lépés esemény.
         private void Step()
@@ -167,8 +168,9 @@ namespace WindowsFormsApplication2
             {
                 //Elvileg meghívjuk a gamenegine stepjét de asszem paintezzük is ki.
                 ++generation;
-                Step();
-                Thread.Sleep(10);
+                Invoke(new MethodInvoker(Step));
+                if (!TurboMode)
+                    Thread.Sleep(theTimer.Interval);
             }
         }
         //A számláló kiírja a generációk számát és a halhatatlanok számát.
@@ -319,6 +321,13 @@ namespace WindowsFormsApplication2
             Invalidate();
         }
 
+        //Bezáráskor a futó szálat is leállítjuk.
+        private void GameOfLife_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (Render != null)
+                Render.Abort();
+        }
+
         //Reset gomb: új board.
         protected internal void btReset_Click(object sender, EventArgs e)
         {
@@ -327,9 +336,8 @@ namespace WindowsFormsApplication2
                 gameEngine = new Board(BoardSize, MaxImmortals,2);
             else
                 gameEngine = new Board(BoardSize, MaxImmortals);
-            //Generáció nullázása és új szál.
+            //Generáció nullázása.
             generation = 0;
-            Render = new Thread(RenderThread);
             Invalidate();
         }
 
