@@ -359,7 +359,7 @@ namespace WindowsFormsApplication2
         protected internal void nudSize_ValueChanged(object sender, EventArgs e)
         {
             BoardSize = int.Parse(Debugger.nudSize.Value.ToString());
-            gameEngine = new Board(BoardSize, MaxImmortals);
+            gameEngine = new Board(BoardSize, MaxImmortals, Debugger.rbGrid5.Checked ? 2 : 1);
             int size = CellSize * BoardSize;
             Debugger.Mommy.Size = new System.Drawing.Size(size + 18, size + 40);
             Invalidate();

@@ -135,6 +135,11 @@ namespace WindowsFormsApplication2.Tests
                 Assert.False(yellow(Draw(game)));
                 game.Control<CheckBox>("cbShowN").Checked = true;
                 Assert.True(yellow(Draw(game)));
+
+                // A new Board Size keeps the 5x5 neighbourhood.
+                game.Tools.nudSize.Value = 12;
+                Live(game, new Point(0, 0));
+                Assert.Equal(1, game.Board.Neighbors(10, 10));
             }
         }
 
