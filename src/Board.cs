@@ -521,8 +521,8 @@ namespace WindowsFormsApplication2
             catch (Exception)
             {
                 // Data set before the bad line stays on the board, and the board has already been
-                // resized.
-                MessageBox.Show("Error in line " + line.ToString(), "Invalid File format");
+                // resized. The message is posted so that it shows once the caller has taken the new size.
+                System.Threading.SynchronizationContext.Current.Post(delegate { MessageBox.Show("Error in line " + line.ToString(), "Invalid File format"); }, null);
             }
             finally
             {
