@@ -139,6 +139,10 @@ namespace WindowsFormsApplication2
             {
                 for (int j = 0; j < Size; j++)
                 {
+                    // A cell converted earlier in this scan is in state 2 and takes no turn until
+                    // Step_RPS_final resets it.
+                    if (Data[i, j].GetState() == 2)
+                        continue;
                     switch (Data[i,j].Type)
                     {
                         case CellTypes.Conway:

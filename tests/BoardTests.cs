@@ -25,16 +25,18 @@ namespace WindowsFormsApplication2.Tests
         }
 
         [Fact]
-        public void AConvertedCellIsANewCellOfItsTypeInState1()
+        public void AConvertedCellIsANewCellOfItsTypeInState1AndTakesNothingThatStep()
         {
             Board board = new Board(10);
             board.Data[5, 5] = new Cell(CellTypes.Rock, 1);
             board.Data[6, 6] = new Cell(CellTypes.Scissors, 1);
+            board.Data[7, 7] = new Cell(CellTypes.Scissors, 1);
 
             board.Step();
 
             Assert.Equal(1, board.GetCell(6, 6).GetState());
             Assert.Same(Brushes.Blue, board.GetCell(6, 6).Color);
+            Assert.Equal(CellTypes.Scissors, board.GetCell(7, 7).Type);
         }
 
         [Fact]
