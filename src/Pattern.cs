@@ -113,14 +113,15 @@ namespace WindowsFormsApplication2
                                 // surrounding whitespace, so "3 7" gives 3 and 7.
                                 int pom2 = int.Parse(read.Substring(index, read.Length - index));
                                 TempData.Add(new Pair(pom1, pom2));
-                                read = SR.ReadLine();
                             }
+                            read = SR.ReadLine();
                             line++;
                         }
                         while (!SR.EndOfStream);
                         // The do-while stops as soon as the stream is at its end, so the last line
-                        // read is parsed here. Without this step the final pair would be lost.
-                        if (!read.StartsWith("#"))
+                        // read is parsed here. Without this step the final pair would be lost. With a
+                        // single data line the do-while has parsed it already and read is null.
+                        if (read != null && !read.StartsWith("#"))
                         {
                             index = read.IndexOf(" ");
                             int pom1 = int.Parse(read.Substring(0, index));

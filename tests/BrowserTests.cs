@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,11 +31,15 @@ namespace WindowsFormsApplication2.Tests
             string path = Path.GetTempFileName();
             try
             {
-                File.WriteAllText(path, Glider + "\n");
+                File.WriteAllText(path, Glider.Replace("\n1 0", "\n#between pairs\n1 0") + "\n");
                 using (TestGame game = new TestGame())
                 {
+                    Pattern loaded = null;
+                    Thread load = new Thread(() => loaded = new Pattern(path)) { IsBackground = true };
+                    load.Start();
+                    Assert.True(load.Join(10000), "The pattern file did not finish loading.");
                     typeof(Browser).GetField("pat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .SetValue(game.BrowserWindow, new Pattern(path));
+                        .SetValue(game.BrowserWindow, loaded);
                     Panel sample = TestGame.Find<Panel>(game.BrowserWindow, "Sample");
                     Bitmap preview = new Bitmap(sample.Width, sample.Height);
                     sample.DrawToBitmap(preview, new Rectangle(Point.Empty, preview.Size));
