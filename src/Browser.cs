@@ -106,8 +106,8 @@ namespace WindowsFormsApplication2
             //a szülő formnál beállítjuk hogy mit(patternt) fog rajzolni a 
             //legközelebbi bal klikknél.
             Mommy.insertPattern = pat;
-            //és ne felejtsük el hogy most beillesztést fogunk végezni.
-            Mommy.patternPaste = true;
+            //és ne felejtsük el hogy most beillesztést fogunk végezni, ha van mit.
+            Mommy.patternPaste = pat != null;
             //bezárjuk ezt a formot.
             Close();
         }

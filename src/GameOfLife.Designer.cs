@@ -213,9 +213,13 @@ namespace WindowsFormsApplication2
             {
                 try
                 {
-                    //belerajzoljuk a mintát
+                    //belerajzoljuk a mintát, a táblán kívül eső cellái kimaradnak
                     for (int i = 0; i < insertPattern.TempData.Count; i++)
-                        gameEngine.Data[x + insertPattern.TempData[i].x, y + insertPattern.TempData[i].y] = new Cell(CellT, Age);
+                    {
+                        int px = x + insertPattern.TempData[i].x, py = y + insertPattern.TempData[i].y;
+                        if (px >= 0 && BoardSize > px && py >= 0 && BoardSize > py)
+                            gameEngine.Data[px, py] = new Cell(CellT, Age);
+                    }
                 }
                 finally
                 {
@@ -235,7 +239,7 @@ namespace WindowsFormsApplication2
                     {
                         Age = 3;
                     }
-                    if (x < BoardSize && y < BoardSize)
+                    if (x >= 0 && y >= 0 && x < BoardSize && y < BoardSize)
                     {
                         //A Shape szerint: egy cella, 2x2-es vagy 3x3-as négyzet.
                         switch (Shape)
@@ -275,7 +279,7 @@ namespace WindowsFormsApplication2
                 // Holt sejtek létrehozása
                 if (e.Button == MouseButtons.Right)
                 {
-                    if (x < BoardSize && y < BoardSize)
+                    if (x >= 0 && y >= 0 && x < BoardSize && y < BoardSize)
                     {
                         //Ugyanazok az alakzatok, halott cellákkal.
                         switch (Shape)

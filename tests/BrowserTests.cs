@@ -76,7 +76,7 @@ namespace WindowsFormsApplication2.Tests
         }
 
         [Fact]
-        public void PasteThenAClickPutsExactlyThePatternOnTheBoard()
+        public void PasteThenAClickPutsExactlyThePatternOnTheBoardWithinItsEdges()
         {
             using (TestGame game = new TestGame())
             using (Browser browser = game.BrowserWindow)
@@ -88,6 +88,18 @@ namespace WindowsFormsApplication2.Tests
 
                 Assert.All(Pairs, p => Assert.Equal(1, game.Board.GetCell(5 + p.X, 5 + p.Y).GetState()));
                 Assert.Equal(Pairs.Length, game.Board.Data.Cast<Cell>().Count(c => c.GetState() != -1));
+
+                game.patternPaste = true;
+                game.Mouse(MouseButtons.Left, 95, 95);
+                Assert.Equal(1, game.Board.GetCell(9, 8).GetState());
+            }
+            using (TestGame game = new TestGame())
+            using (Browser browser = game.BrowserWindow)
+            {
+                browser.Show();
+                TestGame.Find<Button>(browser, "btPaste").PerformClick();
+                game.Mouse(MouseButtons.Left, 5, 5);
+                Assert.Equal(1, game.Board.GetCell(0, 0).GetState());
             }
         }
     }

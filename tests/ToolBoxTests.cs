@@ -57,6 +57,7 @@ namespace WindowsFormsApplication2.Tests
                 game.Tools.cbImmortal.Checked = true;
                 game.Tools.tsbDoubleDot.PerformClick();
                 game.Mouse(MouseButtons.Left, 15, 85, drag: true);
+                game.Mouse(MouseButtons.Left, -15, 85, drag: true);
                 foreach (Point p in new[] { new Point(1, 8), new Point(2, 8), new Point(1, 9), new Point(2, 9) })
                     Assert.Equal(3, game.Board.GetCell(p.X, p.Y).GetState());
                 Assert.Equal(-1, game.Board.GetCell(0, 8).GetState());
