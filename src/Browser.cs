@@ -66,7 +66,7 @@ namespace WindowsFormsApplication2
             //Ha nincs beolvasott pattern akkor a board területét feketére festjük.
             else
                 e.Graphics.FillRectangle(Brushes.Black, 0, 0, BoardSize * CellSize, BoardSize * CellSize);
-               
+            cellborders.Dispose();
         }
 
         //Load fájl event.
@@ -83,6 +83,15 @@ namespace WindowsFormsApplication2
             {
                 //patternt olvasunk ki a fileból
                 pat = new Pattern(fileDialog.FileName);
+                //ha egy párt sem tudtunk kiolvasni (a hibát már kiírtuk), a minta törlődik, mint a hibás szövegnél.
+                if (pat.TempData.Count == 0)
+                {
+                    pat = null;
+                    tbDim.Clear();
+                    Sample.Invalidate();
+                    fileDialog.Dispose();
+                    return;
+                }
 
                 //beolvasott pattern méretét kiszámoljuk.
                 BoardSize = pat.GetArea();
@@ -98,6 +107,7 @@ namespace WindowsFormsApplication2
                 //kirajzoltatjuk a beolvasott mintát.
                 Sample.Invalidate();
             }
+            fileDialog.Dispose();
         }
 
         //Paste gomb event-je.

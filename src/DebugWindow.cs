@@ -157,11 +157,13 @@ namespace WindowsFormsApplication2
         private void btBtm_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog dlg = new OpenFileDialog();
-            dlg.Filter = "Saved Cells (*.cell)|*.cell";
-            if (dlg.ShowDialog() != DialogResult.OK)
-                return;
-            Mommy.LoadBoard(dlg.FileName);
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "Saved Cells (*.cell)|*.cell";
+                if (dlg.ShowDialog() != DialogResult.OK)
+                    return;
+                Mommy.LoadBoard(dlg.FileName);
+            }
             Mommy.Invalidate();
         }
 
@@ -181,11 +183,13 @@ namespace WindowsFormsApplication2
 
         private void btSave_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.Filter = "Saved Cells (*.cell)|*.cell";
-            if (dlg.ShowDialog() != DialogResult.OK)
-                return;
-            Mommy.SaveBoard(dlg.FileName);
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "Saved Cells (*.cell)|*.cell";
+                if (dlg.ShowDialog() != DialogResult.OK)
+                    return;
+                Mommy.SaveBoard(dlg.FileName);
+            }
         }
 
         private void btBrowser_Click(object sender, EventArgs e)

@@ -93,6 +93,8 @@ namespace WindowsFormsApplication2
                     }
                 }
                 g.Dispose();
+                p.Dispose();
+                f.Dispose();
                 e.Graphics.DrawImageUnscaled(bitmap,0, 0);
                 e.Graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
                 bitmap.Dispose();
@@ -124,6 +126,8 @@ namespace WindowsFormsApplication2
                     }
                 }
                 g.Dispose();
+                p.Dispose();
+                f.Dispose();
                 e.Graphics.DrawImageUnscaled(bitmap, 0, 0);
                 e.Graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
                 bitmap.Dispose();
