@@ -143,7 +143,7 @@ namespace WindowsFormsApplication2
             try
             {
                 Mommy.MaxImmortals = int.Parse(mtbMaxImmortals.Text);
-                Mommy.btReset_Click(this, new EventArgs());
+                btReset_Click(this, new EventArgs());
             }
             catch (FormatException)
             {
