@@ -73,41 +73,40 @@ namespace WindowsFormsApplication2
         private void btLoad_Click(object sender, EventArgs e)
         {
             //open dialóg a Hashlife 1.06 fájlokra szűrve.
-            OpenFileDialog fileDialog = new OpenFileDialog() {Filter="Hashlife 1.06 save|*.lif"};
-
-            //open dialóg indítása.
-            DialogResult res = fileDialog.ShowDialog();
-
-            //ha van fájl kiválasztva akkor jöhet a patternnel valami.
-            if (res == DialogResult.OK)
+            using (OpenFileDialog fileDialog = new OpenFileDialog() {Filter="Hashlife 1.06 save|*.lif"})
             {
-                //patternt olvasunk ki a fileból
-                pat = new Pattern(fileDialog.FileName);
-                //ha egy párt sem tudtunk kiolvasni (a hibát már kiírtuk), a minta törlődik, mint a hibás szövegnél.
-                if (pat.TempData.Count == 0)
+                //open dialóg indítása.
+                DialogResult res = fileDialog.ShowDialog();
+
+                //ha van fájl kiválasztva akkor jöhet a patternnel valami.
+                if (res == DialogResult.OK)
                 {
-                    pat = null;
-                    tbDim.Clear();
+                    //patternt olvasunk ki a fileból
+                    pat = new Pattern(fileDialog.FileName);
+                    //ha egy párt sem tudtunk kiolvasni (a hibát már kiírtuk), a minta törlődik, mint a hibás szövegnél.
+                    if (pat.TempData.Count == 0)
+                    {
+                        pat = null;
+                        tbDim.Clear();
+                        Sample.Invalidate();
+                        return;
+                    }
+
+                    //beolvasott pattern méretét kiszámoljuk.
+                    BoardSize = pat.GetArea();
+                    //és ebből kiszámoljuk egy jó cellaméretet.
+                    CellSize = Sample.Width / BoardSize;
+                    //ha nagyobb mint 10(szerintem kicsi mint  200x200as board)
+                    //akkor 10esnek vesszük.
+                    if (CellSize > 10)
+                        CellSize = 10;
+                    //a board méretét kiírjuk egy textboxba a felhasználónak
+                    tbDim.Text = pat.GetArea().ToString() + " x " + pat.GetArea().ToString();
+
+                    //kirajzoltatjuk a beolvasott mintát.
                     Sample.Invalidate();
-                    fileDialog.Dispose();
-                    return;
                 }
-
-                //beolvasott pattern méretét kiszámoljuk.
-                BoardSize = pat.GetArea();
-                //és ebből kiszámoljuk egy jó cellaméretet.
-                CellSize = Sample.Width / BoardSize;
-                //ha nagyobb mint 10(szerintem kicsi mint  200x200as board)
-                //akkor 10esnek vesszük.
-                if (CellSize > 10)
-                    CellSize = 10;
-                //a board méretét kiírjuk egy textboxba a felhasználónak
-                tbDim.Text = pat.GetArea().ToString() + " x " + pat.GetArea().ToString();
-
-                //kirajzoltatjuk a beolvasott mintát.
-                Sample.Invalidate();
             }
-            fileDialog.Dispose();
         }
 
         //Paste gomb event-je.
